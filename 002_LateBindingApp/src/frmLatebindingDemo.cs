@@ -25,28 +25,36 @@ namespace LateBindingApp
             // To retrieve the Asc(''), StrtoFile() and FileToStr() method via Reflection 
             listResult.Items.Clear();
             object vAscValue;
-            // This result is never read, but a load failure here throws before the handler can
-            // catch it, since it sits outside any try block.
-            Assembly objReflectAssembly =
-                Assembly.Load("VFPToolkitNET");
+            // Loads the toolkit so that CreateInstanceFromString can find its type. A load failure
+            // leaves the instance null, and the fallback below reports it.
+            Assembly objReflectAssembly = null;
+            try
+            {
+                objReflectAssembly =
+                    Assembly.Load("VFPToolkitNET");
+            }
+            catch (Exception)
+            {
+            }
 
             object objVFPStrings =
                 ReflectionUtils.CreateInstanceFromString("VFPToolkit.strings");
-            // A null instance means the type name could not be resolved. The fallback load below
-            // only reports an error and adds nothing to the list.
+            // A null instance means the type name could not be resolved. The fallback loads the
+            // toolkit once more and creates the instance from it, or reports why it could not.
             if (objVFPStrings == null)
             {
                 try
                 {
                     Assembly reflectVFPLink =
-                    AppDomain.CurrentDomain.Load("VFPToolkit.strings");
+                    AppDomain.CurrentDomain.Load("VFPToolkitNET");
+                    objVFPStrings = reflectVFPLink.CreateInstance("VFPToolkit.strings");
                 }
                 catch (Exception ex)
                 {
                     MessageBox.Show("Error" + ex.Message);
                 }
             }
-            else
+            if (objVFPStrings != null)
             {
                 try
                 {
