@@ -27,11 +27,9 @@ namespace LateBindingApp
             object vAscValue;
             // Loads the toolkit so that CreateInstanceFromString can find its type. A load failure
             // leaves the instance null, and the fallback below reports it.
-            Assembly objReflectAssembly = null;
             try
             {
-                objReflectAssembly =
-                    Assembly.Load("VFPToolkitNET");
+                Assembly.Load("VFPToolkitNET");
             }
             catch (Exception)
             {
